@@ -1,0 +1,9 @@
+using Model;
+
+namespace MyController
+{
+    public partial class clsController
+    {
+        public clsCustomers objCustomers;
+    }
+}
