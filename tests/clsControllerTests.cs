@@ -10,12 +10,12 @@ namespace Tests
 {
     public class clsControllerTests
     {
-        private Navigator objNavigator = new Navigator(Path.Combine(AppContext.BaseDirectory, "Navigation.xml"));
+        private Navigator _objNavigator = new Navigator(Path.Combine(AppContext.BaseDirectory, "Navigation.xml"));
 
         [Fact]
         public void NewControllerLoadsTheSixCustomersOnce()
         {
-            clsController objController = new clsController(objNavigator);
+            clsController objController = new clsController(_objNavigator);
             Assert.Equal(6, objController.objCustomers.Count);
             clsCustomer objCustomer = (clsCustomer)((IList)objController.objCustomers)[3];
             Assert.Equal("Customer Four", objCustomer.CustomerName);
@@ -31,9 +31,9 @@ namespace Tests
         [InlineData("GoToLogOut", "Login")]
         public void ActionMovesToItsView(String strAction, String strView)
         {
-            clsController objController = new clsController(objNavigator);
+            clsController objController = new clsController(_objNavigator);
             typeof(clsController).GetMethod(strAction).Invoke(objController, null);
-            Assert.Equal(strView, objNavigator.CurrentView);
+            Assert.Equal(strView, _objNavigator.CurrentView);
         }
     }
 }
